@@ -1,0 +1,6 @@
+namespace ControlFreak2
+{
+	public class InputRig
+	{
+	}
+}
